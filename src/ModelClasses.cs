@@ -978,7 +978,7 @@ namespace Model
                     this.parm_upd_date.CompareTo(other.parm_upd_date) == 0 &&
                     this.No_entries.CompareTo(other.No_entries) == 0 &&
                 this.filler1.CompareTo(other.filler1) == 0)
-                    if (Ch_Obj(this.parmData, other.parmData) == 0)
+                    if (Serializer.Ch_Obj(this.parmData, other.parmData) == 0)
                         return 0;
             }
             catch { }

@@ -149,8 +149,6 @@ namespace Model
                 // reads as a change.
                 try
                 {
-                    // Used only for the element-by-element comparison of ipay_defs below.
-                    ParamSolekManpikInfo p = new ParamSolekManpikInfo();
                     // Filler fields are part of the test, so two records that differ only in
                     // padding still count as different.
                     if ((this.manpik.CompareTo(other.manpik) == 0) &&
@@ -214,7 +212,7 @@ namespace Model
                          (this.must_avs.CompareTo(other.must_avs) == 0) &&                                   /* 88-> mailorder, 99-> 88 + 99 */
                          (this.filler3.CompareTo(other.filler3) == 0) &&
 
-                         (p.Ch_Obj2(ipay_defs,other.ipay_defs)==0) &&
+                         (Serializer.Ch_Obj(ipay_defs,other.ipay_defs)==0) &&
                          (this.online_only_brand.CompareTo(other.online_only_brand) == 0) &&
 
 

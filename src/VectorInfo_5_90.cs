@@ -65,14 +65,17 @@ namespace Model{
         public MethodFields1 methodFields1;
         public MethodFields2 methodFields2;
         /// <summary>
-        /// Only filler is given a value here. methodFields1 and methodFields2 are left null.
+        /// filler starts empty, and methodFields1 and methodFields2 get fresh instances, so a new
+        /// row compares without meeting a null.
         /// </summary>
         public Repetitions_90() {
-            filler = string.Empty;}
+            filler = string.Empty;
+            methodFields1 = new MethodFields1();
+            methodFields2 = new MethodFields2();}
 
         /// <summary>
-        /// If methodFields1 or methodFields2 is null, the call throws and the rows are reported as
-        /// different, even when both sides are null.
+        /// Every field, methodFields1 and methodFields2 included, must match. A difference or an
+        /// exception gives 1.
         /// </summary>
         public int CompareTo(Repetitions_90 other){
             try{if(((                    card_prefix_from.CompareTo(other.card_prefix_from) == 0
