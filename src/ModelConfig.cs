@@ -124,7 +124,7 @@ namespace Model
         public int must_avs;                                   /* 88-> mailorder, 99-> 88 + 99 */
         /*50*/ [StructElement(Size = 3)]
         public string filler3;
-        /*51*/ [StructElement(Occurs = 10, Size = 40)]
+        /*51*/ [StructElement(Occurs = 10, Size = 4)]
         public Ipay_defs[] ipay_defs;
 
         /*52*/ [StructElement(Size = 1)]
@@ -568,7 +568,7 @@ namespace Model
         /// <summary>
         /// The element count follows no_entries, up to 154. That limit must match MaxOccurs below.
         /// </summary>
-        [StructElement(MaxOccurs = 154, FieldSise = "no_entries", Size = 144)]
+        [StructElement(MaxOccurs = 154, FieldSise = "no_entries", Size = 156)]
         public LocalFloorsTSO[] local_floorsTSO;
 
         static public readonly int MaxOccurs = 154;

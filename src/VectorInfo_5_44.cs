@@ -15,7 +15,7 @@ namespace Model{
         public int no_entries;
         [StructElement(Size=4)]
         public string filler;
-        public static readonly int MaxOccur = 8;
+        public static readonly int MaxOccur = 96;
 
         /// <summary>
         /// The number of entries read is taken from no_entries, up to 96.

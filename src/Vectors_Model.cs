@@ -379,7 +379,7 @@ namespace Model
         public string filler;
         #endregion
         public static readonly int MaxOccurs = 11;
-        [StructElement(MaxOccurs = 11, FieldSise = "no_entries", Size = 92)]
+        [StructElement(MaxOccurs = 11, FieldSise = "no_entries", Size = 32)]
         public RepeatVector_12[] repeat;
 
         #region methods

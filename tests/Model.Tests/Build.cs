@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using StructSerializer;
 using Xunit;
 
 namespace Model.Tests
@@ -22,6 +24,20 @@ namespace Model.Tests
             Assert.Equal(0, build().CompareTo(build()));
             foreach (Action<T> change in changes)
                 Assert.Equal(1, Diff(build, change));
+        }
+
+        /// <summary>
+        /// The width declared on a row-array field must be one row's width: the sum of the row's
+        /// field widths, each times its Occurs.
+        /// </summary>
+        public static void RowWidth<T>(string field)
+        {
+            FieldInfo rows = typeof(T).GetField(field);
+            int width = rows.FieldType.GetElementType().GetFields()
+                .Select(f => f.GetCustomAttribute<StructElementAttribute>())
+                .Where(a => a != null)
+                .Sum(a => a.Size * Math.Max(a.Occurs, 1));
+            Assert.Equal(width, rows.GetCustomAttribute<StructElementAttribute>().Size);
         }
 
         public static T[] Rows<T>(int count) where T : new()

@@ -61,6 +61,7 @@ namespace Model.Tests
                 c => c.parmData[0].must_cvv = 1,
                 c => c.parmData[0].gift_list_def[2] = "GIFT",
                 c => c.parmData[0].ipay_defs[9].moadon_check = 1);
+            RowWidth<ParmData>("ipay_defs");
         }
 
         [Fact]
@@ -82,6 +83,7 @@ namespace Model.Tests
                 c => c.local_floorsTSO[0].cnp_percent = 5, c => c.local_floorsTSO[0].shekel_floorTSO[9].floor = 5);
             Changes(() => new TekrotCartTayarInfo_4_4 { no_entries = 1, tourist_floors = new[] { new TouristFloors { brand = 2 } } },
                 c => c.tourist_floors[0].DCC_min_floor = 5);
+            RowWidth<TecrotShitaOneInfo_4_3>("local_floorsTSO");
         }
 
         [Fact]
@@ -109,6 +111,7 @@ namespace Model.Tests
                 c => c.repetitions[0].service_code = 588);
             Changes(Vector6, c => c.repeat[0].code_and_operation[29].operation = 1);
             Changes(Vector12, c => c.repeat[0].code_and_operation[29].operation = 1);
+            RowWidth<VectorInfo_5_12>("repeat");
         }
 
         [Fact]
